@@ -11,7 +11,6 @@ namespace acvwcompinfo_
 	using Ramco.VW.RT.Web.Controls;
 	using System.Xml.Serialization;
 	using System.Drawing.Design;
-	using System.Web.Design;
     using Plf.Ramco.WebCallout.Interface;
 
 	/// <summary>

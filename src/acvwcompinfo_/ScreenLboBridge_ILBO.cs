@@ -3,16 +3,16 @@ using System.Collections;
 using System.Xml;
 using System.Collections.Generic;
 
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.State;
-using Norvano.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.State;
+using Ramco.VW.RT.Web.Controls;
 using System.Web;
 
 
 
 namespace acvwcompinfo_
 {
-    public partial class ScreenLboBridge : IILBO, IContext, Plf.Norvano.WebCallout.Interface.IIlboCallOut
+    public partial class ScreenLboBridge : IILBO, IContext, Plf.Ramco.WebCallout.Interface.IIlboCallOut
     {
         #region IContext Members
 

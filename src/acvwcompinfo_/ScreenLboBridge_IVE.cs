@@ -1,13 +1,13 @@
 using System;
 using System.Xml;
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web.Controls;
-using Norvano.VW.RT.State;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.State;
 using System.Web;
 
 namespace acvwcompinfo_
 {
-	public partial class ScreenLboBridge : IILBO,IContext,Plf.Norvano.WebCallout.Interface.IIlboCallOut
+	public partial class ScreenLboBridge : IILBO,IContext,Plf.Ramco.WebCallout.Interface.IIlboCallOut
 	{
 		/// <summary>
 		/// The runtime calls this to resolve a control by its identifier. Returning null means this
