@@ -10,9 +10,10 @@ using Plf.Ramco.WebCallout.Interface;
     
     /// <summary>
     /// Screen hook class that takes every default: getters return empty values, setters and
-    /// lifecycle hooks do nothing, and every catch block reports through FillMessageObject before
-    /// rethrowing or returning false. Keep each Dictionary overload and its Hashtable twin
-    /// identical, because either shape of context table may be passed.
+    /// lifecycle hooks do nothing, and every catch block but the Constructor_* ones reports
+    /// through FillMessageObject before rethrowing or returning false. Keep each Dictionary
+    /// overload and its Hashtable twin identical, because either shape of context table may be
+    /// passed.
     /// </summary>
     public class ComponentInfoIlboHandler:
     Ramco.VW.RT.Web.Core.IILBO, Ramco.VW.RT.Web.Core.IContext, Plf.Ramco.WebCallout.Interface.IIlboCallOut
