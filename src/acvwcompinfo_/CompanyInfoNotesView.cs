@@ -141,7 +141,6 @@ namespace acvwcompinfo_
         /// </summary>
         public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
         {
-            bool flag = true;
             // Assigned before the try because an out parameter must be set on every path that
             // leaves the method, including the throw in the catch.
             sTargetURL = "";
@@ -156,7 +155,7 @@ namespace acvwcompinfo_
                      + "\")", "ILBO0009", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
-            return flag;
+            return true;
         }
         #endregion
 
@@ -1214,7 +1213,6 @@ namespace acvwcompinfo_
 		/// </summary>
 		public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems)
 		{
-            bool flag = true;
             // Set before the try so the out parameter is assigned when the catch returns false.
             sTargetURL = "";
             try
@@ -1230,12 +1228,11 @@ namespace acvwcompinfo_
                 // only as a false result plus a recorded message.
                 return false;
             }
-            return flag;
+            return true;
 		}
 	
 		public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
 		{
-            bool flag = true;
             sTargetURL = "";
             try
             {
@@ -1248,7 +1245,7 @@ namespace acvwcompinfo_
                      + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return flag;
+            return true;
 		}
 	
 		#endregion
@@ -1261,7 +1258,6 @@ namespace acvwcompinfo_
 		/// </summary>
 		public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
-            bool flag = true;
             sTargetURL = "";
             try
             {
@@ -1274,12 +1270,11 @@ namespace acvwcompinfo_
                      + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return flag;
+            return true;
 		}
 	
 		public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
-            bool flag = true;
             sTargetURL = "";
             try
             {
@@ -1292,7 +1287,7 @@ namespace acvwcompinfo_
                      + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return flag;
+            return true;
 		}
 	
 		#endregion
@@ -1301,7 +1296,6 @@ namespace acvwcompinfo_
 
 		public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
-            bool flag = true;
             sTargetURL = "";
             try
             {
@@ -1314,12 +1308,11 @@ namespace acvwcompinfo_
                      + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return flag;
+            return true;
 		}
 	
 		public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
-            bool flag = true;
             sTargetURL = "";
             try
             {
@@ -1332,7 +1325,7 @@ namespace acvwcompinfo_
                      + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return flag;
+            return true;
 		}
 	
 		#endregion
@@ -1345,7 +1338,6 @@ namespace acvwcompinfo_
 		/// </summary>
 		public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
 		{
-            bool flag = true;
             sTargetURL = "";
             try
             {
@@ -1358,12 +1350,11 @@ namespace acvwcompinfo_
                      + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return flag;
+            return true;
 		}
 	
 		public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
 		{
-            bool flag = true;
             sTargetURL = "";
             try
             {
@@ -1376,7 +1367,7 @@ namespace acvwcompinfo_
                      + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return flag;
+            return true;
 		}
 	
 		#endregion
@@ -1389,7 +1380,6 @@ namespace acvwcompinfo_
 		/// </summary>
 		public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
 		{
-            bool flag = true;
             sTargetURL = "";
             try
             {
@@ -1402,12 +1392,11 @@ namespace acvwcompinfo_
                      + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return flag;
+            return true;
 		}
 	
 		public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
 		{
-            bool flag = true;
             sTargetURL = "";
             try
             {
@@ -1420,7 +1409,7 @@ namespace acvwcompinfo_
                      + "\")", "ILBO0009", ex.Message);
                 return false;
             }
-            return flag;
+            return true;
 		}
 	
 		#endregion
@@ -1433,7 +1422,6 @@ namespace acvwcompinfo_
 		/// </summary>
 		public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Dictionary<string, object> htContextItems, ref Exception ex)
 		{
-            bool flag = true;
             sTargetURL = "";
             try
             {
@@ -1446,12 +1434,11 @@ namespace acvwcompinfo_
                      + "\")", "ILBO0009", exc.Message);
                 return false;
             }
-            return flag;
+            return true;
 		}
 	
 		public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
 		{
-            bool flag = true;
             sTargetURL = "";
             try
             {
@@ -1464,7 +1451,7 @@ namespace acvwcompinfo_
                      + "\")", "ILBO0009", exc.Message);
                 return false;
             }
-            return flag;
+            return true;
 		}
 	
 		#endregion
