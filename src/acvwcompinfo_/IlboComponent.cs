@@ -1970,11 +1970,11 @@ namespace acvwcompinfo_
                 // The cast and the Session lookup both run inside the try. A missing entry or one
                 // of another type therefore ends in the empty catch rather than in the caller's
                 // catch block.
-                ISessionManager InMemSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage InMemMessage = InMemSessionManager.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The trailing "5" is passed through as it stands. The empty fourth argument
                 // leaves that slot blank for every message this class records.
-                InMemMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 
             }
             catch (Exception)
